@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Electric.Localization
+{
+  public class ElectricResource
+  {
+  }
+}
